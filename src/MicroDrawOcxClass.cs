@@ -746,5 +746,11 @@ namespace MICRODRAWOCXLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
         public virtual extern void AboutBox();
+        public virtual extern event _DMicroDrawOcxEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DMicroDrawOcxEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DMicroDrawOcxEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DMicroDrawOcxEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DMicroDrawOcxEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DMicroDrawOcxEvents_MouseDownEventHandler MouseDown;
     }
 }
