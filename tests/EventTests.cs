@@ -62,5 +62,19 @@ namespace MICRODRAWOCXLib.Tests {
 
             Assert.Equal(new[] { "twice", "twice", "twice" }, log);
         }
+
+        [Fact]
+        public void ReleasingTheControlDisconnectsEverySink() {
+            MicroDrawOcx ocx = standIn.Control;
+            ocx.KeyUp += (ref short key, short shift) => log.Add("KeyUp");
+            ocx.MouseDown += (button, shift, x, y) => log.Add("MouseDown");
+
+            standIn.Release();
+            short typed = 65;
+            standIn.Fire(sink => sink.KeyUp(ref typed, 0));
+            standIn.Fire(sink => sink.MouseDown(1, 0, 0, 0));
+
+            Assert.Empty(log);
+        }
     }
 }
