@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace MICRODRAWOCXLib {
     /// <summary>
-    /// The first nine values match the Windows mouse message codes from 0x200.
+    /// The values match the Windows mouse message codes from 0x200.
     /// </summary>
     [Guid("726DB1CF-FFCF-435A-980A-799A7E0BC10C")]
     public enum MOUSE_BUTTON_DEFINE {
@@ -15,10 +15,7 @@ namespace MICRODRAWOCXLib {
         MOUSE_RBUTTONUP = 0x205,
         MOUSE_RBUTTONDBLCLK = 0x206,
         MOUSE_MBUTTONDOWN = 0x207,
-        /// <summary>
-        /// 0x258 and 0x259 are well past 0x208, so they do not follow on from the earlier codes.
-        /// </summary>
-        MOUSE_MBUTTONUP = 0x258,
-        MOUSE_MBUTTONDBLCLK = 0x259
+        MOUSE_MBUTTONUP = 0x208,
+        MOUSE_MBUTTONDBLCLK = 0x209
     }
 }

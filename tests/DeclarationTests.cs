@@ -50,5 +50,12 @@ namespace MICRODRAWOCXLib.Tests {
             Assert.Equal("_DMicroDrawOcxEvents_EventProvider", attribute.EventProvider.Name);
             Assert.Equal(typeof(_DMicroDrawOcxEvents).FullName, typeof(MicroDrawOcxClass).GetCustomAttribute<ComSourceInterfacesAttribute>().Value.Split('\0')[0]);
         }
+
+        // Callers compare a Windows mouse message code (WM_MOUSEMOVE 0x200 .. WM_MBUTTONDBLCLK 0x209) against these members.
+        [Fact]
+        public void MouseButtonCodesAreTheWindowsMouseMessageCodes() {
+            Assert.Equal(Enumerable.Range(0x200, 10), Enum.GetValues(typeof(MOUSE_BUTTON_DEFINE)).Cast<int>());
+            Assert.Equal(MOUSE_BUTTON_DEFINE.MOUSE_MBUTTONUP, (MOUSE_BUTTON_DEFINE)0x208);
+        }
     }
 }
